@@ -13,23 +13,22 @@ internal class Module
 
 	public unsafe static ushort dx(byte* pDevicePropDesc)
 	{
-		int index = 0;
 		byte* ptr = pDevicePropDesc;
-		ushort code = (ushort)(*ptr);
+		ushort code = *ptr;
 		ptr += 2;
 		ushort id = *(ushort*)ptr;
 		ptr += 2;
-		byte getSet = (byte)(*ptr);
+		byte getSet = *ptr;
 		++ptr;
 		// Four bytes between the get/set byte and the form flag are skipped unread.
 		ptr += 4;
-		byte formFlag = (byte)(*ptr);
+		byte formFlag = *ptr;
 		++ptr;
 		ushort numValues = *(ushort*)ptr;
 		ptr += 2;
 		// Each entry is 16 bits; returns 1 at the first 3, otherwise 0, including when the count
 		// is zero.
-		for (index = 0; index < numValues; ++index)
+		for (int index = 0; index < numValues; ++index)
 		{
 			ushort value = *(ushort*)ptr;
 			if (3 == value)
